@@ -5,7 +5,7 @@ namespace EFSample
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public class CommentsContainer : global::System.Data.Objects.ObjectContext
+    public class CommentsContainer : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         /// <summary>
         /// Initializes a new CommentsContainer object using the connection string found in the 'CommentsContainer' section of the application configuration file.
@@ -28,7 +28,7 @@ namespace EFSample
         /// <summary>
         /// Initialize a new CommentsContainer object.
         /// </summary>
-        public CommentsContainer(global::System.Data.EntityClient.EntityConnection connection) : 
+        public CommentsContainer(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "CommentsContainer")
         {
             this.ContextOptions.LazyLoadingEnabled = true;

@@ -1,6 +1,7 @@
 #region EDM Relationship Metadata
 
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("BlogDBModel", "FK_Post_BlogUser", "BlogUser", global::System.Data.Objects.DataClasses.RelationshipMultiplicity.One, typeof(global::EFSample.BlogUser), "Post", global::System.Data.Objects.DataClasses.RelationshipMultiplicity.Many, typeof(global::EFSample.Post), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("BlogDBModel", "FK_Post_BlogUser", "BlogUser", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::EFSample.BlogUser), "Post", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::EFSample.Post), true)]
 
 #endregion
 
@@ -12,9 +13,9 @@ namespace EFSample
     /// 没有元数据文档可用。
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BlogDBModel", Name="BlogUser")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BlogDBModel", Name="BlogUser")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class BlogUser : global::System.Data.Objects.DataClasses.EntityObject
+    public class BlogUser : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _BlogID;
         private string _BlogName;
@@ -35,7 +36,7 @@ namespace EFSample
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int BlogID
         {
@@ -48,7 +49,7 @@ namespace EFSample
                 if (_BlogID != value)
                 {
                     this.ReportPropertyChanging("BlogID");
-                    _BlogID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BlogID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("BlogID");
                 }
             }
@@ -57,7 +58,7 @@ namespace EFSample
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string BlogName
         {
@@ -68,7 +69,7 @@ namespace EFSample
             set
             {
                 this.ReportPropertyChanging("BlogName");
-                _BlogName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _BlogName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("BlogName");
             }
         }
@@ -76,21 +77,21 @@ namespace EFSample
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BlogDBModel", "FK_Post_BlogUser", "Post")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BlogDBModel", "FK_Post_BlogUser", "Post")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::EFSample.Post> Posts
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::EFSample.Post> Posts
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::EFSample.Post>("BlogDBModel.FK_Post_BlogUser", "Post");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::EFSample.Post>("BlogDBModel.FK_Post_BlogUser", "Post");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::EFSample.Post>("BlogDBModel.FK_Post_BlogUser", "Post", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::EFSample.Post>("BlogDBModel.FK_Post_BlogUser", "Post", value);
                 }
             }
         }
