@@ -11,7 +11,7 @@ namespace EFSample.Example
         {
             using (var context = new BlogDBEntities())
             {
-                CreateDatabase(context, "Blog1.sql");
+                CreateDatabase(context, "Blog.sql");
                 var user = BlogUser.CreateBlogUser(1, "My blog");
                 var first = Post.CreatePost(10, "Hello", "The first post.", 0);
                 first.Comments.Add(Comments.CreateComments(100, 0, "Welcome", "Nice start."));
@@ -41,7 +41,7 @@ namespace EFSample.Example
 
             using (var context = new StudentContainer())
             {
-                CreateDatabase(context, "Student1.sql");
+                CreateDatabase(context, "Student.sql");
                 var myClass = MyClass.CreateMyClass(1, "Mathematics");
                 myClass.Students.Add(Student.CreateStudent(10, "Ann", "M1"));
                 myClass.Students.Add(Student.CreateStudent(11, "Bob", "M1"));

@@ -10,7 +10,7 @@ namespace EFSample.Tests
         {
             using (var context = new BlogDBEntities())
             {
-                Database.Create(context, "Blog1.sql");
+                Database.Create(context, "Blog.sql");
             }
         }
 

@@ -11,7 +11,7 @@ namespace EFSample.Tests
         {
             using (var context = new CommentsContainer())
             {
-                Database.Create(context, "Blog1.sql");
+                Database.Create(context, "Blog.sql");
                 context.ExecuteStoreCommand("INSERT INTO BlogUser (BlogID, BlogName) VALUES ({0}, {1})", 1, "blog");
                 context.ExecuteStoreCommand("INSERT INTO Post (PostID, PostTitle, PostContent, BlogID) VALUES ({0}, {1}, {2}, {3})", 1, "title", "content", 1);
                 context.ExecuteStoreCommand("INSERT INTO Comments (CommentId, PostID, Title, CommentContent) VALUES ({0}, {1}, {2}, {3})", 1, 1, "first", "nice");

@@ -10,7 +10,7 @@ namespace EFSample.Tests
         {
             using (var context = new StudentContainer())
             {
-                Database.Create(context, "Student1.sql");
+                Database.Create(context, "Student.sql");
             }
         }
 
